@@ -64,11 +64,7 @@ namespace CommonHMI.Framework
         private static String RootPath()
         {
             String rPath = DLLHelper.GetAssemblyPath();
-            // Every path depends on the process's current working directory, not the executable's
-            // folder, so changing the working directory or starting the application from another
-            // directory moves all of these locations.
-            String apppath = System.IO.Path.GetFullPath(".");
-            return apppath;
+            return rPath;
         }
 
     }
