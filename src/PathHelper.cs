@@ -63,8 +63,7 @@ namespace CommonHMI.Framework
 
         private static String RootPath()
         {
-            String rPath = DLLHelper.GetAssemblyPath();
-            return rPath;
+            return DLLHelper.GetAssemblyPath();
         }
 
     }
